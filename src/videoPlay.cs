@@ -15,6 +15,7 @@ public class videoPlay : MonoBehaviour
        
      // Needs a direct child named "cube"; without it, reading gameObject throws at startup.
      mDefaultModel = transform.FindChild("cube").gameObject;
+     mActiveModel = mDefaultModel;
 
     }
 
