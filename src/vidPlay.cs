@@ -26,7 +26,7 @@ public class vidPlay : MonoBehaviour {
 	/// </summary>
 	void OnTrackingFound(){
 
-        var rendererComponent = theTrackable.gameObject;
+        var trackableObject = theTrackable.gameObject;
      Debug.Log ("Trackable  foundd");
 
 
@@ -34,7 +34,7 @@ public class vidPlay : MonoBehaviour {
 
 		void OnTrackingLost(){
 
-        var rendererComponent = theTrackable.gameObject;
+        var trackableObject = theTrackable.gameObject;
          Debug.Log ("Trackable  lostt");
 	}
 }
